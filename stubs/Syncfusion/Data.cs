@@ -39,24 +39,24 @@ namespace Syncfusion.Data
 
         internal void Load(int startIndex, IEnumerable<object> rows)
         {
-            Items.Clear();
-            foreach (var row in rows)
-            {
-                Items.Add(row);
-            }
+            Fill(rows);
             LoadedStartIndex = startIndex;
         }
 
         /// <summary>Orders the rows by the sort descriptions and tells the listeners.</summary>
         public void Refresh()
         {
-            var rows = Items.OrderBy(row => row, Comparer<object>.Create(Compare)).ToList();
+            Fill(Items.OrderBy(row => row, Comparer<object>.Create(Compare)).ToList());
+            OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+        }
+
+        private void Fill(IEnumerable<object> rows)
+        {
             Items.Clear();
             foreach (var row in rows)
             {
                 Items.Add(row);
             }
-            OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
 
         private int Compare(object x, object y)
