@@ -43,19 +43,19 @@ namespace DataGridTest2
                 ((global::Syncfusion.UI.Xaml.Grid.SfDataGrid)this.grid).SelectionChanged += this.Grid_SelectionChanged;
                 ((global::Syncfusion.UI.Xaml.Grid.SfDataGrid)this.grid).CurrentCellActivated += this.Grid_CurrentCellActivated;
                 break;
-            case 3: // DataTable.xaml line 29
+            case 3: // DataTable.xaml line 27
                 this.pager = (global::Syncfusion.UI.Xaml.Controls.DataPager.SfDataPager)(target);
                 ((global::Syncfusion.UI.Xaml.Controls.DataPager.SfDataPager)this.pager).OnDemandLoading += this.Pager_OnDemandLoading;
                 ((global::Syncfusion.UI.Xaml.Controls.DataPager.SfDataPager)this.pager).PageIndexChanging += this.Pager_PageIndexChanging;
                 break;
-            case 4: // DataTable.xaml line 35
+            case 4: // DataTable.xaml line 31
                 this.busyIndicator = (global::Windows.UI.Xaml.Controls.ProgressRing)(target);
                 break;
-            case 5: // DataTable.xaml line 43
+            case 5: // DataTable.xaml line 39
                 this.txtText = (global::Windows.UI.Xaml.Controls.TextBox)(target);
                 ((global::Windows.UI.Xaml.Controls.TextBox)this.txtText).TextChanged += this.TxtText_TextChanged;
                 break;
-            case 6: // DataTable.xaml line 46
+            case 6: // DataTable.xaml line 41
                 this.columnCombo = (global::Windows.UI.Xaml.Controls.ComboBox)(target);
                 ((global::Windows.UI.Xaml.Controls.ComboBox)this.columnCombo).SelectionChanged += this.ColumnCombo_SelectionChanged;
                 break;
