@@ -21,6 +21,8 @@ namespace DataGridTest2.Tests
             Assert.True(byName.IsConstructible);
             Assert.Same(byName, _provider.GetXamlTypeByType(typeof(DataTable)));
             Assert.Same(byName, _provider.GetXamlTypeByName("DataGridTest2.DataTable"));
+            Assert.Equal("String", byName.GetMember("FilterString").Type.FullName);
+            Assert.False(byName.GetMember("FilterString").IsReadOnly);
         }
 
         [Fact]

@@ -692,6 +692,50 @@ namespace DataGridTest2.DataGridTest2_XamlTypeInfo
             global::Syncfusion.UI.Xaml.Controls.DataPager.SfDataPager that = ((global::Syncfusion.UI.Xaml.Controls.DataPager.SfDataPager)(instance));
             return that.PagedSource;
         }
+        
+        private object get_112_DataTable_AccentBackground(object instance) {
+            global::DataGridTest2.DataTable that = ((global::DataGridTest2.DataTable)(instance));
+            return that.AccentBackground;
+        }
+        
+        private void set_112_DataTable_AccentBackground(object instance, object Value) {
+            global::DataGridTest2.DataTable that = ((global::DataGridTest2.DataTable)(instance));
+            that.AccentBackground = ((global::Windows.UI.Xaml.Media.SolidColorBrush)(Value));
+            return;
+        }
+        
+        private object get_113_DataTable_AccentForeground(object instance) {
+            global::DataGridTest2.DataTable that = ((global::DataGridTest2.DataTable)(instance));
+            return that.AccentForeground;
+        }
+        
+        private void set_113_DataTable_AccentForeground(object instance, object Value) {
+            global::DataGridTest2.DataTable that = ((global::DataGridTest2.DataTable)(instance));
+            that.AccentForeground = ((global::Windows.UI.Xaml.Media.SolidColorBrush)(Value));
+            return;
+        }
+        
+        private object get_114_DataTable_FilterIndex(object instance) {
+            global::DataGridTest2.DataTable that = ((global::DataGridTest2.DataTable)(instance));
+            return that.FilterIndex;
+        }
+        
+        private void set_114_DataTable_FilterIndex(object instance, object Value) {
+            global::DataGridTest2.DataTable that = ((global::DataGridTest2.DataTable)(instance));
+            that.FilterIndex = ((int)(Value));
+            return;
+        }
+        
+        private object get_115_DataTable_FilterString(object instance) {
+            global::DataGridTest2.DataTable that = ((global::DataGridTest2.DataTable)(instance));
+            return that.FilterString;
+        }
+        
+        private void set_115_DataTable_FilterString(object instance, object Value) {
+            global::DataGridTest2.DataTable that = ((global::DataGridTest2.DataTable)(instance));
+            that.FilterString = ((string)(Value));
+            return;
+        }
 
         private global::Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
         {
@@ -1258,6 +1302,26 @@ namespace DataGridTest2.DataGridTest2_XamlTypeInfo
                 xamlMember = new XamlMember(this, "PagedSource", "Syncfusion.Data.PagedCollectionView");
                 xamlMember.Getter = get_111_SfDataPager_PagedSource;
                 xamlMember.SetIsReadOnly();
+                break;
+            case "DataGridTest2.DataTable.AccentBackground":
+                xamlMember = new XamlMember(this, "AccentBackground", "Windows.UI.Xaml.Media.SolidColorBrush");
+                xamlMember.Getter = get_112_DataTable_AccentBackground;
+                xamlMember.Setter = set_112_DataTable_AccentBackground;
+                break;
+            case "DataGridTest2.DataTable.AccentForeground":
+                xamlMember = new XamlMember(this, "AccentForeground", "Windows.UI.Xaml.Media.SolidColorBrush");
+                xamlMember.Getter = get_113_DataTable_AccentForeground;
+                xamlMember.Setter = set_113_DataTable_AccentForeground;
+                break;
+            case "DataGridTest2.DataTable.FilterIndex":
+                xamlMember = new XamlMember(this, "FilterIndex", "Int32");
+                xamlMember.Getter = get_114_DataTable_FilterIndex;
+                xamlMember.Setter = set_114_DataTable_FilterIndex;
+                break;
+            case "DataGridTest2.DataTable.FilterString":
+                xamlMember = new XamlMember(this, "FilterString", "String");
+                xamlMember.Getter = get_115_DataTable_FilterString;
+                xamlMember.Setter = set_115_DataTable_FilterString;
                 break;
             }
             return xamlMember;
