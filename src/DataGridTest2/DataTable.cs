@@ -198,7 +198,7 @@ namespace DataGridTest2
             {
                 grid.ScrollInView(new RowColumnIndex() { ColumnIndex = 0, RowIndex = 0 });
             }
-
+            _filterChangedLock.Release();
         }
         #endregion
 
@@ -261,7 +261,6 @@ namespace DataGridTest2
             finally
             {
                 _lock.Release();
-                _filterChangedLock.Release();
             }
         }
 
