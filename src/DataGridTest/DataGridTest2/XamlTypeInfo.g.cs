@@ -1,8 +1,8 @@
 #pragma warning disable 1591
 
 //------------------------------------------------------------------------------
-// The rest of the XAML compiler's type information (XamlTypeInfoProvider) that the three
-// *XamlTypeInfo.g.cs pieces call, written in the compiler's style: there is no XAML compiler here.
+// The rest of the XAML compiler's type information (XamlTypeInfoProvider) that the
+// XamlTypeInfo.*.g.cs files call, written in the compiler's style: there is no XAML compiler here.
 //------------------------------------------------------------------------------
 
 namespace DataGridTest2
